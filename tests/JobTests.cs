@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Reflection;
 using NewLife.Cube.Widgets.System;
 using NewLife.Fatek.Drivers;
