@@ -16,7 +16,7 @@ public class MyDaysWidget : IWidget
         // A null user or a register time with year 2000 or earlier counts as 0 days. This treats
         // an unset time as unregistered. Whole days elapsed are truncated, so registering
         // yesterday afternoon gives 0 or 1.
-        var days = user is { RegisterTime.Year: > 2000 } ? (Int32)(DateTime.Now - user.RegisterTime).Days : 0;
+        var days = user is { RegisterTime.Year: > 2000 } ? (DateTime.Now - user.RegisterTime).Days : 0;
 
         return new
         {
