@@ -32,7 +32,7 @@ public class Config<TConfig> where TConfig : Config<TConfig>, new()
     /// <summary>保存到配置文件</summary>
     public void Save()
     {
-        Directory.CreateDirectory("Config");
+        Directory.CreateDirectory(Path.GetDirectoryName(_FileName));
         using var fs = File.Create(_FileName);
         _Serializer.Serialize(fs, this);
     }
